@@ -653,7 +653,7 @@ namespace TaxiClickPC
                             fechaReserva.MinDate = fechaReserva.Value = DateTime.Now;
                             txt_Observaciones.Text = string.Empty;
 
-                            foreach (int i in chkListReqVehiculos.CheckedIndices)
+                            foreach (int i in chkListReqVehiculos.CheckedIndices.Cast<int>().ToList())
                             {
                                 chkListReqVehiculos.SetItemCheckState(i, CheckState.Unchecked);
                             }
