@@ -21,6 +21,9 @@ namespace TaxiClickPC
         [STAThread]
         static void Main()
         {
+            // Under Mono a service call made from a timer tick inside a modal dialog never
+            // completes while the WinForms synchronization context is installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             try
             {
                 // Single-instance guard: any other process whose name starts with "TaxiClickPC"
