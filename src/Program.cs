@@ -8,6 +8,7 @@ using System.Threading;
 using System.Globalization;
 using System.Net;
 using System.Diagnostics;
+using System.Linq;
 using TaxiClickPC.WhiskyService;
 
 namespace TaxiClickPC
@@ -30,7 +31,7 @@ namespace TaxiClickPC
                 // makes this copy exit silently, before settings are touched.
                 foreach (Process app in Process.GetProcesses())
                 {
-                    if (app.ProcessName.StartsWith("TaxiClickPC") && app.Id != Process.GetCurrentProcess().Id)
+                    if (NombreProceso(app).StartsWith("TaxiClickPC") && app.Id != Process.GetCurrentProcess().Id)
                     {
                         return;
                     }
@@ -177,6 +178,18 @@ namespace TaxiClickPC
         {
             CultureInfo ci = new CultureInfo(cultura);
             Thread.CurrentThread.CurrentUICulture = ci;
+        }
+
+        /// <summary>
+        /// The process name; under Mono another program's process is named after the runtime
+        /// ("mono-sgen"), so the name of the .exe that it runs is taken from its command line.
+        /// </summary>
+        private static string NombreProceso(Process app)
+        {
+            string cmdline = "/proc/" + app.Id + "/cmdline";
+            if (!app.ProcessName.StartsWith("mono") || !System.IO.File.Exists(cmdline)) return app.ProcessName;
+            string exe = System.IO.File.ReadAllText(cmdline).Split('\0').Skip(1).FirstOrDefault(a => a.EndsWith(".exe"));
+            return exe == null ? app.ProcessName : System.IO.Path.GetFileNameWithoutExtension(exe);
         }
 
         //Método que selecciona el protocolo de seguridad a utilizar
