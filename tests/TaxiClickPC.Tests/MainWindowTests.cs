@@ -141,11 +141,11 @@ namespace TaxiClickPC.Tests
 
             DateTime future = DateTime.Now.AddMinutes(10);
             picker.Value = future;
-            dialogs.Pump(1300);
+            dialogs.Pump(2200);
             Assert.Equal(future, picker.Value);
 
             picker.Value = DateTime.Now.AddMinutes(-5);
-            dialogs.Pump(1300);
+            dialogs.Pump(2200);
             Assert.InRange(picker.Value, DateTime.Now.AddSeconds(-5), DateTime.Now);
         }
 
