@@ -53,7 +53,9 @@ namespace TaxiClickPC
 
         #region generales
         /// <summary>
-        /// Closing by the user only hides the window. Any other close reason ends the application.
+        /// Closing by the user only hides the window. Any other close reason ends the application;
+        /// a close raised by Application.Exit itself is already ending it (Mono has no guard
+        /// against calling Exit again from here and recurses without end).
         /// </summary>
         private void TaxiClick_Close(object sender, FormClosingEventArgs e)
         {
@@ -63,7 +65,7 @@ namespace TaxiClickPC
                 this.WindowState = FormWindowState.Minimized;
                 this.Hide();
             }
-            else
+            else if (e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 Application.Exit();
             }

@@ -18,7 +18,7 @@ namespace TaxiClickPC.SystemTrayApp
             ni.MouseClick += ni_MouseClick;
 
             ContextMenuStrip menu = new ContextMenuStrip();
-            menu.Items.Add(new ToolStripMenuItem("Exit", resourcesImage.Exit, Exit_Click));
+            menu.Items.Add(new ToolStripMenuItem("Exit", resourcesImage.Exit, (sender, e) => Application.Exit()));
             ni.ContextMenuStrip = menu;
             ni.Visible = true;
         }
@@ -30,16 +30,6 @@ namespace TaxiClickPC.SystemTrayApp
             window.Show();
             window.WindowState = FormWindowState.Normal;
             window.Activate();
-        }
-
-        /// <summary>
-        /// The main window is disposed first: under Mono, Application.Exit raises its FormClosing
-        /// again from TaxiClick_Close's own Application.Exit, without end.
-        /// </summary>
-        private void Exit_Click(object sender, EventArgs e)
-        {
-            if (Program.taxiclickPC != null) Program.taxiclickPC.Dispose();
-            Application.Exit();
         }
 
         public void Dispose()
