@@ -116,8 +116,7 @@ namespace TaxiClickPC
 
                         if (result == DialogResult.Yes)
                         {
-                            var sInfo = new System.Diagnostics.ProcessStartInfo(wsTaxiClickVersion.data.URL);
-                            System.Diagnostics.Process.Start(sInfo);
+                            AbreDireccion(wsTaxiClickVersion.data.URL);
                         }
                     }
 
@@ -532,14 +531,24 @@ namespace TaxiClickPC
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            var sInfo = new System.Diagnostics.ProcessStartInfo("http://www.booking-app.example/");
-            System.Diagnostics.Process.Start(sInfo);
+            AbreDireccion("http://www.booking-app.example/");
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            var sInfo = new System.Diagnostics.ProcessStartInfo("http://www.dispatch-vendor.example/");
-            System.Diagnostics.Process.Start(sInfo);
+            AbreDireccion("http://www.dispatch-vendor.example/");
+        }
+
+        /// <summary>
+        /// Opens an address through the shell; under Mono (Unix) the shell start of an address
+        /// throws, so it is handed to xdg-open.
+        /// </summary>
+        private static void AbreDireccion(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", url);
+            else
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(url));
         }
         #endregion
 

@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TaxiClickPC.Excepciones;
@@ -109,6 +111,31 @@ namespace TaxiClickPC.Tests
 
             Assert.Equal(new[] { Textos.MensajeActualizarAplicacion }, dialogs.Messages);
             Assert.Equal("Ana García", window.Find<Label>("lbl_Nombre").Text);
+        }
+
+        [Fact]
+        public void LogoClickHandsItsAddressToXdgOpenAndTheWindowStaysOpen()
+        {
+            // A recording xdg-open first on PATH writes the address that it is given.
+            string folder = Path.Combine(Path.GetTempPath(), "taxiclick-xdg-" + Process.GetCurrentProcess().Id);
+            string received = Path.Combine(folder, "received");
+            Directory.CreateDirectory(folder);
+            File.Delete(received);
+            File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$1\" > '" + received + ".tmp' && mv '" + received + ".tmp' '" + received + "'\n");
+            Process.Start("/bin/chmod", "+x " + Path.Combine(folder, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
+            {
+                StubService.ConfigureCustomer();
+                Open();
+                window.Find<PictureBox>("pictureBox2").Call("OnClick", EventArgs.Empty);
+                for (int i = 0; i < 50 && !File.Exists(received); i++) dialogs.Pump(100);
+
+                Assert.Equal("http://www.dispatch-vendor.example/\n", File.ReadAllText(received));
+                Assert.True(window.Visible);
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
         }
 
         [Fact]

@@ -37,7 +37,6 @@ namespace TaxiClickPC.Controles.Splash
             this.Name = "RalnebexSplash";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.TopMost = true;
             this.ResumeLayout(false);
 
         }
