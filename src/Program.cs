@@ -25,6 +25,7 @@ namespace TaxiClickPC
             // Under Mono a service call made from a timer tick inside a modal dialog never
             // completes while the WinForms synchronization context is installed.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            WhiskyServiceClient WhiskyInstance = null;
             try
             {
                 // Single-instance guard: any other process whose name starts with "TaxiClickPC"
@@ -89,7 +90,7 @@ namespace TaxiClickPC
                         authenticationData.Password = "<service-password>";
                         authenticationData.idConfiguracion = Properties.Settings.Default.idConfiguracion;
                         authenticationData.idEmpresa = (short)Properties.Settings.Default.idRadiotaxi;
-                        WhiskyServiceClient WhiskyInstance = new WhiskyServiceClient("basic");
+                        WhiskyInstance = new WhiskyServiceClient("basic");
                         // The service certificate must chain to a trusted root; these credentials
                         // are applied to every call through this client.
                         WhiskyInstance.ClientCredentials.ServiceCertificate.Authentication.CertificateValidationMode = System.ServiceModel.Security.X509CertificateValidationMode.ChainTrust;
@@ -138,7 +139,8 @@ namespace TaxiClickPC
                                 }
                             }
                         }
-                        // Close is reached only when no exception occurred above.
+                        // Close is reached only when no exception occurred above; otherwise the
+                        // outer catch aborts the client.
                         if (WhiskyInstance != null) WhiskyInstance.Close();
                     }
                     else
@@ -162,6 +164,7 @@ namespace TaxiClickPC
             }
             catch (Exception ex)
             {
+                if (WhiskyInstance != null) WhiskyInstance.Abort();
                 // Any startup failure, including service errors, lets the user reconfigure instead
                 // of ending with an unhandled exception.
                 var form = new ConfigurationForm();

@@ -73,6 +73,7 @@ namespace TaxiClickPC
 
         private void TaxiClick_Load(object sender, EventArgs e)
         {
+            WhiskyServiceClient wsClient = null;
             try
             {
                 toolTipBtnReserva.SetToolTip(btn_reserva, recursos.resourcesTextos.btn_Reserva);
@@ -91,7 +92,7 @@ namespace TaxiClickPC
 
                 f.ProgressValue = 10;
 
-                WhiskyServiceClient wsClient = new WhiskyServiceClient("basic");
+                wsClient = new WhiskyServiceClient("basic");
                 wsClient.ClientCredentials.ServiceCertificate.Authentication.CertificateValidationMode =
                     X509CertificateValidationMode.ChainTrust;
                 wsClient.ClientCredentials.UserName.UserName = authenticationData.User;
@@ -261,6 +262,7 @@ namespace TaxiClickPC
             }
             catch (Exception ex)
             {
+                if (wsClient != null) wsClient.Abort();
                 // Any failure during loading shows the message, disposes the form and ends the
                 // application.
                 MessageBox.Show("Error: " + string.Format(recursos.resourcesTextos.ErrorAlinicializar, ex.Message),
@@ -555,9 +557,10 @@ namespace TaxiClickPC
         #region eventos
         private void btnreserva_Click(object sender, EventArgs e)
         {
+            WhiskyServiceClient wsClient = null;
             try
             {
-                WhiskyServiceClient wsClient = new WhiskyServiceClient("basic");
+                wsClient = new WhiskyServiceClient("basic");
                 wsClient.ClientCredentials.ServiceCertificate.Authentication.CertificateValidationMode =
                     X509CertificateValidationMode.ChainTrust;
                 wsClient.ClientCredentials.UserName.UserName = authenticationData.User;
@@ -603,7 +606,7 @@ namespace TaxiClickPC
 
                             // A trip counts as created only when success is true and the returned
                             // id is positive. A successful response with id 0 is handled as an
-                            // error too, using errorCode.Value.
+                            // error too; without an error code the service's message is shown.
                             if (waResult.success && waResult.data > 0)
                             {
                                 idTrip = waResult.data;
@@ -612,7 +615,7 @@ namespace TaxiClickPC
                             {
                                 throw new AlfaException(
                                     (AlfaException.CodigoError)
-                                    Enum.Parse(typeof(AlfaException.CodigoError), waResult.errorCode.Value.ToString()),
+                                    Enum.Parse(typeof(AlfaException.CodigoError), waResult.errorCode.GetValueOrDefault().ToString()),
                                     waResult.message);
                             }
                         }
@@ -651,7 +654,7 @@ namespace TaxiClickPC
                             {
                                 throw new AlfaException(
                                     (AlfaException.CodigoError)
-                                    Enum.Parse(typeof(AlfaException.CodigoError), waResult.errorCode.Value.ToString()),
+                                    Enum.Parse(typeof(AlfaException.CodigoError), waResult.errorCode.GetValueOrDefault().ToString()),
                                     waResult.message);
                             }
                         }
@@ -681,6 +684,7 @@ namespace TaxiClickPC
             }
             catch (Exception ex)
             {
+                if (wsClient != null) wsClient.Abort();
                 MessageBox.Show("Error: " + ex.Message, "TaxiClick");
             }
         }
@@ -747,12 +751,13 @@ namespace TaxiClickPC
         /// </summary>
         private void ActualizaServicios()
         {
+            WhiskyServiceClient wsClient = null;
             try
             {
                 dataGridServicios.Rows.Clear();
                 TRIP[] trips;
 
-                WhiskyServiceClient wsClient = new WhiskyServiceClient("basic");
+                wsClient = new WhiskyServiceClient("basic");
                 wsClient.ClientCredentials.ServiceCertificate.Authentication.CertificateValidationMode =
                     X509CertificateValidationMode.ChainTrust;
                 wsClient.ClientCredentials.UserName.UserName = authenticationData.User;
@@ -873,12 +878,14 @@ namespace TaxiClickPC
             }
             catch (Exception ex)
             {
+                if (wsClient != null) wsClient.Abort();
                 MessageBox.Show("Error: " + ex.Message, "TaxiClick");
             }
         }
 
         private void dataGridServicios_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            WhiskyServiceClient wsClient = null;
             try
             {
                 // MessageBox and ShowDialog pump messages, so a refresh tick could rebuild the
@@ -892,7 +899,7 @@ namespace TaxiClickPC
                 // change to that cell's first line breaks this parse.
                 int idOt = Int32.Parse(o.Split('\n')[0]);
 
-                WhiskyServiceClient wsClient = new WhiskyServiceClient("basic");
+                wsClient = new WhiskyServiceClient("basic");
                 wsClient.ClientCredentials.ServiceCertificate.Authentication.CertificateValidationMode =
                     X509CertificateValidationMode.ChainTrust;
                 wsClient.ClientCredentials.UserName.UserName = authenticationData.User;
@@ -949,12 +956,17 @@ namespace TaxiClickPC
                     }
                 }
 
-                timerRefresco.Start();
                 if (wsClient != null) wsClient.Close();
             }
             catch (Exception ex)
             {
+                if (wsClient != null) wsClient.Abort();
                 MessageBox.Show("Error: " + ex.Message, "TaxiClick");
+            }
+            finally
+            {
+                // Only while trips are listed, as ActualizaServicios leaves it.
+                if (dataGridServicios.Rows.Count > 0) timerRefresco.Start();
             }
         }
 

@@ -279,6 +279,17 @@ namespace TaxiClickPC.Tests
             client.Close();
             ClickGrid(3, 0);
             Assert.Equal(string.Format(Textos.ServicioNoAnulado, second), dialogs.Messages.Last());
+
+            // A click that fails (here on the header row) leaves the refresh running; cancelling
+            // the last listed trip stops it.
+            var timer = (Timer)window.Field("timerRefresco");
+            ClickGrid(3, -1);
+            Assert.StartsWith("Error: ", dialogs.Messages.Last());
+            Assert.True(timer.Enabled);
+            Book("tres");
+            ClickGrid(3, 0);
+            Assert.Equal(0, Grid.Rows.Count);
+            Assert.False(timer.Enabled);
         }
 
         [Fact]
