@@ -14,7 +14,7 @@ namespace TaxiClickPC
     {
         #region declaraciones
         authentication authenticationData = new authentication();
-        Controles.Splash.RalnebexSplash f = new Controles.Splash.RalnebexSplash();
+        Controles.Splash.RalnebexSplash splash = new Controles.Splash.RalnebexSplash();
 
         ToolTip ttip = new ToolTip();
 
@@ -78,19 +78,19 @@ namespace TaxiClickPC
             {
                 toolTipBtnReserva.SetToolTip(btn_reserva, recursos.resourcesTextos.btn_Reserva);
 
-                f.Show();
-                f.ProgressValue = 0;
+                splash.Show();
+                splash.ProgressValue = 0;
                 ActualizaTextos();
 
                 authenticationData.User = "TaxiClickPC";
                 authenticationData.Password = "YOUR_SERVICE_PASSWORD";
 
-                f.ProgressValue = 5;
+                splash.ProgressValue = 5;
 
                 authenticationData.idConfiguracion = Properties.Settings.Default.idConfiguracion;
-                authenticationData.idEmpresa = (short) Properties.Settings.Default.idRadiotaxi;
+                authenticationData.idEmpresa = Properties.Settings.Default.idRadiotaxi;
 
-                f.ProgressValue = 10;
+                splash.ProgressValue = 10;
 
                 wsClient = new WhiskyServiceClient("basic");
                 wsClient.ClientCredentials.ServiceCertificate.Authentication.CertificateValidationMode =
@@ -121,7 +121,7 @@ namespace TaxiClickPC
                         }
                     }
 
-                    f.ProgressValue = 20;
+                    splash.ProgressValue = 20;
 
                     // TipoCliente 996 selects the customer path (phone and password). Any other
                     // value selects the subscriber path (subscriber, user number and password).
@@ -136,7 +136,7 @@ namespace TaxiClickPC
                         AbonadoLoad(wsClient);
                     }
 
-                    f.ProgressValue = 90;
+                    splash.ProgressValue = 90;
 
                     COMPANY company = null;
 
@@ -174,7 +174,7 @@ namespace TaxiClickPC
                     API_Version = company.Api_Version;
 
 
-                    f.ProgressValue = 93;
+                    splash.ProgressValue = 93;
 
                     // idConfiguracion is passed by ref, so the service may overwrite it. It is
                     // reloaded from authenticationData before each later call so a returned value
@@ -254,8 +254,8 @@ namespace TaxiClickPC
                     // The chained assignment sets Value first and then MinDate, both to the same
                     // instant. The minimum is therefore never raised above the current value.
                     fechaReserva.MinDate = fechaReserva.Value = DateTime.Now;
-                    f.ProgressValue = 100;
-                    f.Hide();
+                    splash.ProgressValue = 100;
+                    splash.Hide();
                 }
 
                 if (wsClient != null) wsClient.Close();
@@ -306,17 +306,17 @@ namespace TaxiClickPC
                         lbl_Direccion.Visible = true;
                         this.dlruta.Visible = false;
 
-                        f.ProgressValue = 50;
+                        splash.ProgressValue = 50;
                         lbl_Nombre.Text = cliente.Name;
                         lbl_Telefono.Text = cliente.Phone;
                         txt_tlfAviso.Text = lbl_Telefono.Text;
 
-                        f.ProgressValue = 60;
+                        splash.ProgressValue = 60;
                         createColumnsGridServicios();
                         ActualizaServicios();
-                        f.ProgressValue = 70;
+                        splash.ProgressValue = 70;
 
-                        f.ProgressValue = 80;
+                        splash.ProgressValue = 80;
 
                         // The address is joined with ", " and blank parts are skipped. Street_Name
                         // is preferred, with Name used when it is blank. Example: "Main", "5", "",
@@ -357,7 +357,7 @@ namespace TaxiClickPC
                             }
                         }
 
-                        f.ProgressValue = 90;
+                        splash.ProgressValue = 90;
 
                         lbl_CodigoAutorizacion.Visible = false;
                         this.txt_CodigoAutorizacion.Visible = false;
@@ -382,7 +382,7 @@ namespace TaxiClickPC
                         authenticationData.idEmpresa,
                         Properties.Settings.Default.idAbonado,
                         Properties.Settings.Default.Password,
-                        (short) Properties.Settings.Default.NumUsuario,
+                        Properties.Settings.Default.NumUsuario,
                         false,
                         false);
 
@@ -408,22 +408,22 @@ namespace TaxiClickPC
                         lbl_Direccion.Visible = false;
                         this.dlruta.Visible = true;
 
-                        f.ProgressValue = 50;
+                        splash.ProgressValue = 50;
 
                         lbl_Nombre.Text = abonado.SubscriberNo.ToString() + " - " + abonado.Name;
                         lbl_Telefono.Text = abonado.UserNo.ToString() + " - " + abonado.UserName;
                         txt_tlfAviso.Text = abonado.Phone;
 
-                        f.ProgressValue = 60;
+                        splash.ProgressValue = 60;
                         createColumnsGridServicios();
 
                         ActualizaServicios();
-                        f.ProgressValue = 70;
+                        splash.ProgressValue = 70;
 
-                        f.ProgressValue = 80;
+                        splash.ProgressValue = 80;
                         dlrutaLoad(abonado.Routes.ToList());
 
-                        f.ProgressValue = 90;
+                        splash.ProgressValue = 90;
 
                         lbl_CodigoAutorizacion.Visible = true;
                         this.txt_CodigoAutorizacion.Visible = true;
@@ -578,12 +578,9 @@ namespace TaxiClickPC
                     if (result == DialogResult.Yes)
                     {
                         STREET[] destinations = null;
-                        string flagsVehicleReqs = "000000000000000000000000000000";
-                        string flagsDriverReqs = "000000000000000000000000000000";
+                        string flagsVehicleReqs = RecuperaStringReqVehiculos();
 
-                        flagsVehicleReqs = RecuperaStringReqVehiculos();
-
-                        flagsDriverReqs = RecuperaStringReqConductor();
+                        string flagsDriverReqs = RecuperaStringReqConductor();
 
                         int idTrip = 0;
                         OperationResponseOfint waResult;
@@ -712,20 +709,20 @@ namespace TaxiClickPC
         {
             dataGridServicios.Columns.Clear();
 
-            DataGridViewTextBoxColumn numApartado = new DataGridViewTextBoxColumn();
-            numApartado.HeaderText = recursos.resourcesTextos.lblServicio;
-            numApartado.Width = 140;
-            numApartado.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            numApartado.ToolTipText = recursos.resourcesTextos.columnservicio;
-            dataGridServicios.Columns.Add(numApartado);
+            DataGridViewTextBoxColumn servicio = new DataGridViewTextBoxColumn();
+            servicio.HeaderText = recursos.resourcesTextos.lblServicio;
+            servicio.Width = 140;
+            servicio.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            servicio.ToolTipText = recursos.resourcesTextos.columnservicio;
+            dataGridServicios.Columns.Add(servicio);
 
 
-            DataGridViewTextBoxColumn id = new DataGridViewTextBoxColumn();
-            id.HeaderText = recursos.resourcesTextos.lblEstado;
-            id.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            id.Width = 200;
-            id.ToolTipText = recursos.resourcesTextos.comlumnEstado;
-            dataGridServicios.Columns.Add(id);
+            DataGridViewTextBoxColumn estado = new DataGridViewTextBoxColumn();
+            estado.HeaderText = recursos.resourcesTextos.lblEstado;
+            estado.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            estado.Width = 200;
+            estado.ToolTipText = recursos.resourcesTextos.comlumnEstado;
+            dataGridServicios.Columns.Add(estado);
 
             DataGridViewImageColumn Imprimir = new DataGridViewImageColumn();
             Imprimir.HeaderText = "";
@@ -794,7 +791,7 @@ namespace TaxiClickPC
                         OperationResponseOfArrayOfTRIP wsTrips = wsClient.GetActiveTripsBySubscriber
                         (
                             ref idConfiguracion, authenticationData.idEmpresa, Properties.Settings.Default.idAbonado,
-                            Properties.Settings.Default.Password, (short) Properties.Settings.Default.NumUsuario,
+                            Properties.Settings.Default.Password, Properties.Settings.Default.NumUsuario,
                             ActiveTripsQueryType.all
                         );
 
@@ -1077,9 +1074,7 @@ namespace TaxiClickPC
                 dl.Append(d[k]);
             }
 
-            string s = dl.ToString();
-
-            return s;
+            return dl.ToString();
         }
 
         /// <summary>
