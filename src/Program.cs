@@ -89,7 +89,7 @@ namespace TaxiClickPC
                         authenticationData.User = "TaxiClickPC";
                         authenticationData.Password = "<service-password>";
                         authenticationData.idConfiguracion = Properties.Settings.Default.idConfiguracion;
-                        authenticationData.idEmpresa = (short)Properties.Settings.Default.idRadiotaxi;
+                        authenticationData.idEmpresa = Properties.Settings.Default.idRadiotaxi;
                         WhiskyInstance = new WhiskyServiceClient("basic");
                         // The service certificate must chain to a trusted root; these credentials
                         // are applied to every call through this client.
@@ -105,8 +105,6 @@ namespace TaxiClickPC
                         using (var scope = new OperationContextScope(WhiskyInstance.InnerChannel))
                         {
                             int idConfiguracion = authenticationData.idConfiguracion;
-
-                            WhiskyService.COMPANY radio = new WhiskyService.COMPANY();
 
                             // TipoCliente 996 selects a phone customer; any other value is treated
                             // as a subscriber identified by idAbonado and NumUsuario.
@@ -128,7 +126,7 @@ namespace TaxiClickPC
                             }
                             else
                             {
-                                var subscriberData = WhiskyInstance.GetSubscriberData(ref idConfiguracion, authenticationData.idEmpresa, Properties.Settings.Default.idAbonado, Properties.Settings.Default.Password, Convert.ToInt16(Properties.Settings.Default.NumUsuario), false, false);
+                                var subscriberData = WhiskyInstance.GetSubscriberData(ref idConfiguracion, authenticationData.idEmpresa, Properties.Settings.Default.idAbonado, Properties.Settings.Default.Password, Properties.Settings.Default.NumUsuario, false, false);
                                 if (!subscriberData.success)
                                 {
                                     throw new AlfaException((AlfaException.CodigoError)(int)subscriberData.errorCode, subscriberData.message);
@@ -150,13 +148,12 @@ namespace TaxiClickPC
                     }
 
                     //Lanzamos la aplicación principal
-                    TaxiClick taxiclick = new TaxiClick();
-                    taxiclickPC = taxiclick;
+                    taxiclickPC = new TaxiClick();
                     try
                     {
                         // Exceptions escaping the main window are swallowed so they do not reach
                         // the outer catch and reopen configuration.
-                        Application.Run(taxiclick);
+                        Application.Run(taxiclickPC);
                     }
                     catch (Exception)
                     { }
@@ -167,9 +164,7 @@ namespace TaxiClickPC
                 if (WhiskyInstance != null) WhiskyInstance.Abort();
                 // Any startup failure, including service errors, lets the user reconfigure instead
                 // of ending with an unhandled exception.
-                var form = new ConfigurationForm();
-                if (form != null)
-                    Application.Run(form);
+                Application.Run(new ConfigurationForm());
             }
         }
 
