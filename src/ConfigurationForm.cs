@@ -14,7 +14,7 @@ namespace TaxiClickPC
     public partial class ConfigurationForm : Form
     {
         // TipoCliente 996 is a phone customer; the subscriber path takes any other value.
-        private const int TipoCliente = 996;
+        internal const int TipoCliente = 996;
         private const int TipoAbonado = 997;
 
         public ConfigurationForm()

@@ -108,7 +108,7 @@ namespace TaxiClickPC
 
                             // TipoCliente 996 selects a phone customer; any other value is treated
                             // as a subscriber identified by idAbonado and NumUsuario.
-                            if (Properties.Settings.Default.TipoCliente == 996)
+                            if (Properties.Settings.Default.TipoCliente == ConfigurationForm.TipoCliente)
                             {
                                 var customerData = WhiskyInstance.GetCustomerData(ref idConfiguracion, authenticationData.idEmpresa, Properties.Settings.Default.Telefono, Properties.Settings.Default.Password, false);
                                 if (!customerData.success)

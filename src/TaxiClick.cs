@@ -127,7 +127,7 @@ namespace TaxiClickPC
                     // value selects the subscriber path (subscriber, user number and password).
                     // btnreserva_Click and ActualizaServicios use the same test and must agree
                     // with it.
-                    if (Properties.Settings.Default.TipoCliente == 996)
+                    if (Properties.Settings.Default.TipoCliente == ConfigurationForm.TipoCliente)
                     {
                         ClienteLoad(wsClient);
                     }
@@ -585,7 +585,7 @@ namespace TaxiClickPC
                         int idTrip = 0;
                         OperationResponseOfint waResult;
 
-                        if (Properties.Settings.Default.TipoCliente == 996)
+                        if (Properties.Settings.Default.TipoCliente == ConfigurationForm.TipoCliente)
                         {
                             idConfiguracion = authenticationData.idConfiguracion;
 
@@ -765,7 +765,7 @@ namespace TaxiClickPC
                 {
                     int idConfiguracion = authenticationData.idConfiguracion;
 
-                    if (Properties.Settings.Default.TipoCliente == 996)
+                    if (Properties.Settings.Default.TipoCliente == ConfigurationForm.TipoCliente)
                     {
                         OperationResponseOfArrayOfTRIP wsTrips = wsClient.GetActiveTripsByCustomer
                         (
